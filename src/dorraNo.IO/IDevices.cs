@@ -25,7 +25,7 @@ namespace dorraNo.IO
         IDevice this[string id] { get; }
 
         /// <summary>
-        /// Returns a novel enumerator for the collection.
+        /// Returns an enumerator for the collection.
         /// </summary>
         /// <returns>An enumerator.</returns>
         [System.Runtime.InteropServices.DispId(-4)]
